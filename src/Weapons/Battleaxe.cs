@@ -1,0 +1,80 @@
+using System;
+using Legend_of_the_Secret_Remastered.Tools;
+
+namespace Legend_of_the_Secret_Remastered.Weapons
+{
+        [Serializable]
+        public class Battleaxe : WeaponConverter
+        {
+                string weaponName;
+                string weaponModifier;
+                int weaponAttack;
+                int weaponHealth;
+                Double weaponValue;
+
+                public Battleaxe()
+                {
+                        RDN r = new RDN(5);
+                        int number = r.RN();
+                        string[] modifierStats = new string[] { heavyMetalModifier[number, 0], heavyMetalModifier[number, 1], heavyMetalModifier[number, 2], heavyMetalModifier[number, 3] };
+                        weaponModifier = modifierStats[0];
+                        weaponAttack = Int32.Parse(modifierStats[1]);
+                        weaponHealth = Int32.Parse(modifierStats[2]);
+                        weaponValue = Double.Parse(modifierStats[3]);
+                        weaponName = weaponModifier + " Battleaxe";
+                }
+
+                public override string getWeaponName()
+                {
+                        return weaponName;
+                }
+
+                public override void setWeaponName(string weaponName)
+                {
+                        this.weaponName = weaponName;
+                }
+
+                public override int getWeaponAttack()
+                {
+                        return weaponAttack;
+                }
+
+                public override void setWeaponAttack(int weaponAttack)
+                {
+                        this.weaponAttack = weaponAttack;
+                }
+
+                public override int getWeaponHealth()
+                {
+                        return weaponHealth;
+                }
+
+                public override void setWeaponHealth(int weaponHealth)
+                {
+                        this.weaponHealth = weaponHealth;
+                }
+
+                public override Double getWeaponValue()
+                {
+                        return weaponValue;
+                }
+
+                public override void setWeaponValue(Double weaponValue)
+                {
+                        this.weaponValue = weaponValue;
+                }
+
+                public override string getWeaponStats() //for the player's weapon
+                {
+                        string weaponDisplay;
+
+                        weaponDisplay = "Weapon Name: " + getWeaponName() + "\r\n"
+                        + "Weapon Attack: " + getWeaponAttack() + "\r\n"
+                        + "Weapon Health: " + getWeaponHealth() + "\r\n"
+                        + "Value: " + getWeaponValue() + "\r\n"
+                        + "Item Type: " + itemType;
+
+                        return weaponDisplay;
+                }
+        }
+}
