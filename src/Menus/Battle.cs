@@ -27,7 +27,7 @@ namespace Legend_of_the_Secret_Remastered.Menus
             this.enemyStartHealth = ne.getEnemyHealth();
             ne.setEnemyAttack(ne.getEnemyAttack() + (h1.getHeroLevel() * 2)); //Adding more damage to enemies that have been (supposedly) harder.
 
-            this.heroHealthBar.Maximum = h.heroDefaultHealth; //Had to set these values here so it would not overide the first initialization of their health.
+            this.heroHealthBar.Maximum = Math.Max(h.heroDefaultHealth, h.getHeroHealth()); //Had to set these values here so it would not overide the first initialization of their health.
             this.enemyHealthBar.Maximum = e.getEnemyHealth();
 
             this.heroHealthBar.Value = h.getHeroHealth(); //Set current health to starting health. (Both Hero and Enemy)
@@ -337,7 +337,7 @@ namespace Legend_of_the_Secret_Remastered.Menus
                 int expp = totalexp + hexp;
 
                 //Setting the hero exp.
-                h.setHeroExp(totalexp);
+                h.setHeroExp(expp);
 
                 //Writing out messages to the user.
                 String message = "The enemy is dead." + "\n\nYou have gained " + totalexp + " points of experience." + "\nYour current exp is now at: " + expp;

@@ -149,7 +149,7 @@ namespace Legend_of_the_Secret_Remastered.Menus
             FileManagement fileManagement = new FileManagement();
             fileManagement.saveFile(this.hero);
         }
-        private void Explore_Load(object sender, EventArgs e) {}
+        private void Explore_Load(object sender, EventArgs e) { this.ActiveControl = textBox1; }
         private void Explore_KeyPress(object sender, KeyPressEventArgs e) {}
         private void focusGetter_KeyPress(object sender, KeyPressEventArgs e) { }
         private void weaponStatsArea_KeyPress(object sender, KeyPressEventArgs e) { }

@@ -219,7 +219,7 @@ namespace Legend_of_the_Secret_Remastered.Menus
                                 int temp = h.getHeroExp();
                                 int up = int.Parse(effectPassed);
                                 int newExp = temp + up;
-                                h.setHeroExp(up);
+                                h.setHeroExp(newExp);
                                 String mes = "Your exp is now at " + newExp;
                                 MessageBox.Show(mes);
                                 h.destroyItem(selectedItem);
