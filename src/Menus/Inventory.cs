@@ -57,7 +57,9 @@ namespace Legend_of_the_Secret_Remastered.Menus
             heroStats.Text = h.displayHeroStats();
             heroStats1.Text = h.displayHeroStats();
             weaponList.Clear();
-            itemList.Clear();
+            // A new list each time: Mono's ListBox, bound again to the same list once it is empty,
+            // keeps the old position and throws.
+            itemList = new List<string>();
             for (int i = 0; i < h.getWeaponInventory().Count(); i++)
             {
                 weaponList.Add(h.getWeaponInventory().ElementAt(i).getWeaponName());
