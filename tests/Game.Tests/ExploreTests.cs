@@ -1,0 +1,74 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Legend_of_the_Secret_Remastered.Heros;
+using Legend_of_the_Secret_Remastered.Menus;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class ExploreTests : Play
+    {
+        static Explore show(Hero hero)
+        {
+            Explore explore = new Explore(hero);
+            explore.Show();
+            return explore;
+        }
+
+        static void press(Explore explore, Keys key, int times)
+        {
+            for (int i = 0; i < times; i++)
+                raise(control<TextBox>(explore, "textBox1"), "OnKeyDown", new KeyEventArgs(key));
+        }
+
+        [Fact]
+        public void ArrowKeysWalkIntoATownOutOfItAndBackFromWater()
+        {
+            Hero hero = newHero();
+            hero.setHeroLocation(new Point(652, 389));
+            Explore explore = show(hero);
+
+            press(explore, Keys.Right, 1);
+            Assert.Equal(new Point(653, 389), control<Label>(explore, "player").Location);
+            Assert.Equal("Falconlake City", hero.getHeroCityName());
+            Assert.True(hero.getLocationList().Single(l => l.getName() == "Falconlake City").getVisited());
+
+            press(explore, Keys.Left, 3);
+            Assert.Equal("Exploring...", hero.getHeroCityName());
+
+            // The lake begins at x 380: the fourth step reads water and sends the hero back.
+            hero.setHeroLocation(new Point(377, 300));
+            explore = show(hero);
+            press(explore, Keys.Right, 4);
+            Assert.Equal(new Point(377, 300), control<Label>(explore, "player").Location);
+        }
+
+        [Fact]
+        public void TheMapHasTheArrowKeysWhenItOpens()
+        {
+            Explore explore = show(newHero());
+            Application.DoEvents();
+            Assert.Same(control<TextBox>(explore, "textBox1"), explore.ActiveControl);
+        }
+
+        [Fact]
+        public void SaveProgressWritesTheHeroThatLoadGameOpens()
+        {
+            Hero hero = newHero();
+            hero.setHeroMoney(42.5);
+            click(show(hero), "save");
+
+            Hero loaded;
+            using (Stream stream = File.OpenRead("Ann.ser"))
+                loaded = new FileManagement().loadFileStream(stream);
+            Assert.Equal("Ann", loaded.getHeroName());
+            Assert.Equal("Wooden Longsword", loaded.getWeaponInventory()[0].getWeaponName());
+            Assert.Equal(42.5, loaded.getHeroMoney());
+            Assert.Equal(120, loaded.getMapData()[482, 299]);
+
+            Assert.Contains("Name: Ann", control<TextBox>(show(loaded), "heroStatsArea").Text);
+        }
+    }
+}
