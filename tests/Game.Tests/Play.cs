@@ -18,7 +18,6 @@ namespace Game.Tests
     public abstract class Play : IDisposable
     {
         protected readonly List<string> messages = new List<string>();
-        protected DialogResult answer = DialogResult.Yes;
         readonly Timer timer = new Timer { Interval = 20 };
 
         protected Play()
@@ -29,7 +28,7 @@ namespace Game.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     messages.Add((string)field(box, "msgbox_text"));
-                    box.DialogResult = answer;
+                    box.DialogResult = DialogResult.Yes;
                 }
             };
             timer.Start();
