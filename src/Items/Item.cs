@@ -143,7 +143,7 @@ namespace Legend_of_the_Secret_Remastered.Items
                     break;
 
                 case "RARE":
-                    itemEffect = "FAIL";
+                    itemEffect = "" + itemChance;
                     break;
 
                 default:

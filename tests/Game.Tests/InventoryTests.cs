@@ -24,13 +24,16 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void UsingItemsCuresRaisesHealthAndUsesThemUp()
+        public void UsingItemsCuresRaisesHealthAndExpAndUsesThemUp()
         {
             Hero hero = newHero();
             Item health = itemOf("Health");
             hero.addItem(itemOf("Poison"));
             hero.addItem(health);
             hero.addItem(itemOf("Cure All"));
+            Item exp = itemOf("Experence Increase");
+            hero.addItem(exp);
+            hero.setHeroLevel(2);
             hero.setHeroStatus("Poison");
             Inventory inventory = openFromMap(hero);
             control<TabControl>(inventory, "tabControl1").SelectedIndex = 1;
@@ -45,6 +48,10 @@ namespace Game.Tests
             hero.setHeroStatus("Burn");
             act(inventory, "inventoryItemList", 0, "useItem");
             Assert.Equal("Normal", hero.getHeroStatus());
+
+            act(inventory, "inventoryItemList", 0, "useItem");
+            Assert.Equal((int)exp.getItemChance(), hero.getHeroExp());
+            Assert.Equal("Your exp is now at " + hero.getHeroExp(), messages[messages.Count - 1]);
             Assert.Empty(hero.getItemInventory());
         }
 
