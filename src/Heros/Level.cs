@@ -24,8 +24,8 @@ namespace Legend_of_the_Secret_Remastered.Heros
     public class Level
     {
         /// <summary>
-        /// Rows run from 0 to 50, but the loop fills only rows 1 to 49, so rows 0 and 50 stay all
-        /// zeros.
+        /// Rows run from 0 to 50, a row per level number; the loop fills rows 1 to 50, so row 0
+        /// stays all zeros.
         /// </summary>
         private int numberOfLevels = 50; 
         private int[,] levelArr = new int[51,4];
@@ -33,7 +33,7 @@ namespace Legend_of_the_Secret_Remastered.Heros
         private int[,] exp = new int[51,2];
         public Level()
         {
-            for (int i = 1; i < 50; i++)
+            for (int i = 1; i <= numberOfLevels; i++)
             {
                 levelArr[i, 0] = (int)(2.5 * i) + 10;
                 levelArr[i, 1] = (int)(50.75 * i) + 200;
@@ -42,7 +42,7 @@ namespace Legend_of_the_Secret_Remastered.Heros
                 if (i > 1 && i < levelArr.Length/2)
                 {
                     // levelArr.Length counts all 204 cells, so the bound is 102 and every i from 2
-                    // to 49 takes this branch. Each threshold adds (int)(1000*log10 i) to the
+                    // to 50 takes this branch. Each threshold adds (int)(1000*log10 i) to the
                     // previous one, giving 347 at level 2 and 824 at level 3.
                     exp[i, 0] = exp[i - 1, 0] + (int)(1000 * (Math.Log10(i)));
                 }

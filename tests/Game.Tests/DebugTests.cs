@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Legend_of_the_Secret_Remastered.Heros;
 using Legend_of_the_Secret_Remastered.Menus;
@@ -17,11 +18,15 @@ namespace Game.Tests
             click(explore, "button1");
             Debug debug = open<Debug>();
 
-            control<NumericUpDown>(debug, "levelChooser").Value = 5;
+            int top = hero.getNumberOfLevels();
+            control<NumericUpDown>(debug, "levelChooser").Value = top;
             click(debug, "setLevel");
             string stats = control<TextBox>(debug, "heroStats").Text;
-            Assert.Contains("Level: 5", stats);
-            Assert.Contains("Attack: " + new Level().getCurrentLevelArray(5)[0], stats);
+            int[] row = new Level().getCurrentLevelArray(top);
+            Assert.True(row[0] > 0 && row[1] > 0);
+            Assert.Contains("Level: " + top, stats);
+            Assert.Contains("Health: " + row[1] + Environment.NewLine, stats);
+            Assert.Contains("Attack: " + row[0] + Environment.NewLine, stats);
 
             click(debug, "back");
             Assert.NotNull(open<Explore>());
