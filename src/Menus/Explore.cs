@@ -408,7 +408,7 @@ namespace Legend_of_the_Secret_Remastered.Menus
 
                 if (x >= tempX1 && x <= tempX2 && y >= tempY1 && y < tempY2)
                 {
-                    toolTip1.Show(temp.getName(), this, topLeft.X, topLeft.Y, duration: 500);
+                    toolTip1.Show(temp.getName(), this, topLeft.X, bottomRight.Y, duration: 500);
                 }
             }
         }

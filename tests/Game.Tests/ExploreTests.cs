@@ -54,6 +54,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ClickingATownSaysWhetherItWasVisited()
+        {
+            PictureBox map = control<PictureBox>(show(newHero()), "pictureBox1");
+            raise(map, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 310, 205, 0));
+            Assert.StartsWith("You have not been here yet,", messages.Single());
+            raise(map, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 305, 490, 0));
+            Assert.Equal("You have been here but the travel feature does not work yet.", messages.Last());
+        }
+
+        [Fact]
         public void SaveProgressWritesTheHeroThatLoadGameOpens()
         {
             Hero hero = newHero();
