@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
@@ -69,9 +73,9 @@ namespace Legend_of_the_Secret_Remastered.Heros
 		{
 			Hero hero;
 			Stream stream1 = File.Open(name, FileMode.Open);
-			BinaryFormatter formatter1 = new BinaryFormatter();
-			hero = (Hero) formatter1.Deserialize(stream1);
-			stream1.Close();
+			BinaryFormatter formatter1 = new BinaryFormatter { Binder = new SaveBinder() };
+			try { hero = (Hero) formatter1.Deserialize(stream1); }
+			finally { stream1.Close(); }
 			return hero;
 		}
 		
@@ -82,10 +86,34 @@ namespace Legend_of_the_Secret_Remastered.Heros
 		public Hero loadFileStream(Stream stream1)
 		{
 			Hero hero;
-			BinaryFormatter formatter1 = new BinaryFormatter();
+			BinaryFormatter formatter1 = new BinaryFormatter { Binder = new SaveBinder() };
 			hero = (Hero) formatter1.Deserialize(stream1);
 			stream1.Close();
 			return hero;
+		}
+	}
+
+	/// <summary>
+	/// Lets a save name only the game's own types and the framework types that a hero holds, so
+	/// loading a file builds nothing else.
+	/// </summary>
+	class SaveBinder : SerializationBinder
+	{
+		public override Type BindToType(string assemblyName, string typeName)
+		{
+			Type type = Type.GetType(typeName + ", " + assemblyName);
+			if (type == null || !allowed(type))
+				throw new SerializationException("A save cannot hold the type " + typeName + ".");
+			return type;
+		}
+
+		static bool allowed(Type type)
+		{
+			if (type.IsArray)
+				return allowed(type.GetElementType());
+			if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+				return type.GetGenericArguments().All(allowed);
+			return type.Assembly == typeof(Hero).Assembly || type.IsPrimitive || type == typeof(string) || type == typeof(Point);
 		}
 	}
 }

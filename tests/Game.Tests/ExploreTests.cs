@@ -1,8 +1,12 @@
+using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Legend_of_the_Secret_Remastered.Heros;
+using Legend_of_the_Secret_Remastered.Items;
 using Legend_of_the_Secret_Remastered.Menus;
 using Xunit;
 
@@ -68,6 +72,9 @@ namespace Game.Tests
         {
             Hero hero = newHero();
             hero.setHeroMoney(42.5);
+            hero.addItem(new Item("Random"));
+            hero.stockWeaponStore(3);
+            hero.stockItemStore(3);
             click(show(hero), "save");
 
             Hero loaded;
@@ -79,6 +86,11 @@ namespace Game.Tests
             Assert.Equal(120, loaded.getMapData()[482, 299]);
 
             Assert.Contains("Name: Ann", control<TextBox>(show(loaded), "heroStatsArea").Text);
+
+            // A file that holds anything but the game's own data is refused before it is built.
+            using (Stream stream = File.Create("list.ser"))
+                new BinaryFormatter().Serialize(stream, new ArrayList());
+            Assert.Throws<SerializationException>(() => new FileManagement().loadFile("list.ser"));
         }
     }
 }
