@@ -407,6 +407,7 @@ namespace Legend_of_the_Secret_Remastered.Enemies
         }
     }
 
+    [Serializable]
     public class Creeper : EnemyConverter
     {
         private string enemyName;

@@ -1,5 +1,8 @@
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
+using Legend_of_the_Secret_Remastered.Enemies;
 using Legend_of_the_Secret_Remastered.Heros;
 using Legend_of_the_Secret_Remastered.Menus;
 using Xunit;
@@ -64,6 +67,12 @@ namespace Game.Tests
             Hero hero = newHero();
             hero.setHeroHealth(hero.getHeroHealth() + 20);
             Assert.Equal(270, control<ProgressBar>(new Battle(hero), "heroHealthBar").Value);
+        }
+
+        [Fact]
+        public void AnEnemyCanBeSerialized()
+        {
+            new BinaryFormatter().Serialize(Stream.Null, new Enemy("Random"));
         }
     }
 }
