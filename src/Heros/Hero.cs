@@ -341,17 +341,14 @@ namespace Legend_of_the_Secret_Remastered.Heros
             string returnMessage;
             try
             {
-                // Swaps slot 0 with slot i. For [A, B, C] and i = 2, removing index 0 leaves [B,
-                // C], removing index 1 (the original slot 2) leaves [B], and the two inserts give
-                // [C, B, A]. An i past the end throws in ElementAt before anything is removed.
+                // Swaps slot 0 with slot i: for [A, B, C] and i = 2 this gives [C, B, A], and i = 0
+                // leaves the list as it is. An i past the end throws in ElementAt before anything
+                // is changed.
                 Weapon currentWeapon = getWeaponInventory().ElementAt(0);
                 Weapon toSwitchWeapon = getWeaponInventory().ElementAt(i);
                 
-                getWeaponInventory().RemoveAt(0);
-                getWeaponInventory().RemoveAt(i - 1);
-
-                getWeaponInventory().Insert(0, toSwitchWeapon);
-                getWeaponInventory().Insert(i, currentWeapon);
+                getWeaponInventory()[0] = toSwitchWeapon;
+                getWeaponInventory()[i] = currentWeapon;
                 returnMessage = "Switch Successful";
             }
             catch (ArgumentOutOfRangeException tooBig)

@@ -75,7 +75,8 @@ namespace Game.Tests
             Assert.Equal("Switch Successful", hero.switchWeapon(2));
             Assert.Equal(new[] { "Wooden Dagger", "Pine Staff", "Wooden Longsword" }, hero.getWeaponInventory().Select(w => w.getWeaponName()));
             Assert.Equal("There is no weapon in that slot. Please choose another number.", hero.switchWeapon(3));
-            Assert.Equal(3, hero.getWeaponInventory().Count);
+            Assert.Equal("Switch Successful", hero.switchWeapon(0));
+            Assert.Equal(new[] { "Wooden Dagger", "Pine Staff", "Wooden Longsword" }, hero.getWeaponInventory().Select(w => w.getWeaponName()));
         }
 
         [Fact]
