@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Legend_of_the_Secret_Remastered.Items
 {
@@ -17,9 +18,9 @@ namespace Legend_of_the_Secret_Remastered.Items
         {
             string[] antiStatus = m.getAntiStatus(4);
             this.itemName = antiStatus[0];
-            itemChance = double.Parse(antiStatus[1]);
+            itemChance = double.Parse(antiStatus[1], CultureInfo.InvariantCulture);
             itemChanceText = antiStatus[2];
-            itemValue = double.Parse(antiStatus[3]);
+            itemValue = double.Parse(antiStatus[3], CultureInfo.InvariantCulture);
             this.itemMod = "";
             itemDescription = "This item has a " + itemChanceText + " to work.";
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Legend_of_the_Secret_Remastered.Items
 {
@@ -17,9 +18,9 @@ namespace Legend_of_the_Secret_Remastered.Items
         {
             string[] rare = m.getRare(0);
             itemName = rare[0];
-            itemChance = double.Parse(rare[1]);
+            itemChance = double.Parse(rare[1], CultureInfo.InvariantCulture);
             itemChanceText = rare[2];
-            itemValue = double.Parse(rare[3]);
+            itemValue = double.Parse(rare[3], CultureInfo.InvariantCulture);
             itemMod = rare[4];
             itemDescription = "Increase " + itemName + " by " + itemChance + itemChanceText;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Legend_of_the_Secret_Remastered.Items
 {
@@ -20,9 +21,9 @@ namespace Legend_of_the_Secret_Remastered.Items
 		{
 			string[] a = m.getRare(3);
 			itemName = a[0];
-			itemChance = Double.Parse(a[1]);
+			itemChance = Double.Parse(a[1], CultureInfo.InvariantCulture);
 			itemChanceText = a[2];
-			itemValue = Double.Parse(a[3]);
+			itemValue = Double.Parse(a[3], CultureInfo.InvariantCulture);
 			itemMod = a[4];
 			
 			itemDescription = "Increase " + itemName + " by " + itemChance + itemChanceText;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Legend_of_the_Secret_Remastered.Items
 {
@@ -17,9 +18,9 @@ namespace Legend_of_the_Secret_Remastered.Items
         {
             string[] pointEnhancers = m.getPointEnhancers(3);
             this.itemName = pointEnhancers[0];
-            itemChance = double.Parse(pointEnhancers[1]);
+            itemChance = double.Parse(pointEnhancers[1], CultureInfo.InvariantCulture);
             itemChanceText = pointEnhancers[2];
-            itemValue = double.Parse(pointEnhancers[3]);
+            itemValue = double.Parse(pointEnhancers[3], CultureInfo.InvariantCulture);
             this.itemMod = pointEnhancers[4];
             itemDescription = "Increase " + itemName + " by " + itemChance + itemChanceText;
         }

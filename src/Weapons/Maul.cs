@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Legend_of_the_Secret_Remastered.Tools;
 
 namespace Legend_of_the_Secret_Remastered.Weapons
@@ -20,7 +21,7 @@ namespace Legend_of_the_Secret_Remastered.Weapons
                         weaponModifier = modifierStats[0];
                         weaponAttack = Int32.Parse(modifierStats[1]);
                         weaponHealth = Int32.Parse(modifierStats[2]);
-                        weaponValue = Double.Parse(modifierStats[3]);
+                        weaponValue = Double.Parse(modifierStats[3], CultureInfo.InvariantCulture);
                         weaponName = weaponModifier + " Maul";
                 }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Legend_of_the_Secret_Remastered.Weapons
 {
@@ -19,7 +20,7 @@ namespace Legend_of_the_Secret_Remastered.Weapons
             weaponModifier = weapon[0];
             weaponAttack = Int32.Parse(weapon[1]);
             weaponHealth = Int32.Parse(weapon[2]);
-            weaponValue = Double.Parse(weapon[3]);
+            weaponValue = Double.Parse(weapon[3], CultureInfo.InvariantCulture);
             weaponName = weaponModifier + " Waraxe";
         }
 

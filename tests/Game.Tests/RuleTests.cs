@@ -1,10 +1,13 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using Legend_of_the_Secret_Remastered.Heros;
 using Legend_of_the_Secret_Remastered.Items;
 using Legend_of_the_Secret_Remastered.Places;
 using Legend_of_the_Secret_Remastered.Tools;
+using Legend_of_the_Secret_Remastered.Weapons;
 using Xunit;
 
 namespace Game.Tests
@@ -77,6 +80,24 @@ namespace Game.Tests
             Assert.Equal("There is no weapon in that slot. Please choose another number.", hero.switchWeapon(3));
             Assert.Equal("Switch Successful", hero.switchWeapon(0));
             Assert.Equal(new[] { "Wooden Dagger", "Pine Staff", "Wooden Longsword" }, hero.getWeaponInventory().Select(w => w.getWeaponName()));
+        }
+
+        [Fact]
+        public void ItemsAndWeaponsReadTheirNumbersAlikeInACommaCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Item item = itemOf("Paralyze");
+                Assert.InRange(item.getItemChance(), .85, 1);
+                Assert.Contains(item.getItemValue(), new[] { 5, 10.5, 16, 25, 35 });
+                Assert.InRange(new Weapon("Random").getWeaponValue(), 3, 17);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
