@@ -63,9 +63,9 @@ namespace Legend_of_the_Secret_Remastered.Menus
             int hb = ha + hr;
 
             //Calculate attack after adding roll.
-            //First grab currently equipped weapon and get its damage.
-            Weapon tw = h.getWeaponInventory().ElementAt(0);
-            int wa = tw.getWeaponAttack();
+            //First grab currently equipped weapon and get its damage. Bare fists count as 1.
+            Weapon tw = h.getWeaponInventory().FirstOrDefault();
+            int wa = tw == null ? 1 : tw.getWeaponAttack();
 
             //Attack formula to figure out how much damage to do.
             double va = ((hb + 32) * wa) / 16;
@@ -231,7 +231,8 @@ namespace Legend_of_the_Secret_Remastered.Menus
         {
             updateDisplay();
             heroAttacks(h.getHeroAttack());
-            enemyAttacks();
+            if (e.getEnemyHealth() > 0)
+                enemyAttacks();
 
             getExp = true;
 
@@ -259,7 +260,8 @@ namespace Legend_of_the_Secret_Remastered.Menus
                 int wa = r6.sRN();
 
                 heroAttacks(h.getHeroAttack() + we.getWeaponAttack());
-                enemyAttacks();
+                if (e.getEnemyHealth() > 0)
+                    enemyAttacks();
 
                 we.setWeaponHealth(we.getWeaponHealth() - wa); //Lose some points of the weapon's health after attacking.
 

@@ -55,6 +55,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void FistsFightWithoutAWeaponAndADeadEnemyStrikesNoMore()
+        {
+            Hero hero = newHero();
+            hero.getWeaponInventory().Clear();
+            fight(hero, "attackFists");
+
+            Battle battle = new Battle(newHero());
+            battle.Show();
+            battle.e.setEnemyHealth(1);
+            click(battle, "attackWeapon");
+            Assert.StartsWith("The enemy is dead.", messages.Last());
+            Assert.DoesNotContain(" attacks Ann", control<TextBox>(battle, "battleLogArea").Text);
+        }
+
+        [Fact]
         public void EscapingReturnsToTheMap()
         {
             fight(newHero(), "tryToEscape");
