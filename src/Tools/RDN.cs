@@ -10,6 +10,9 @@ namespace Legend_of_the_Secret_Remastered.Tools
 	{
 		int randomNumber, rIndex = 1;
 		
+		// One generator for all: generators made within the same clock tick give the same numbers.
+		static readonly Random random = new Random();
+		
 		/// <summary>
 		/// Constructor for Random Number Class
 		/// </summary>
@@ -26,7 +29,7 @@ namespace Legend_of_the_Secret_Remastered.Tools
 		
 		public int RN()
 		{
-			Random myRandom = new Random();
+			Random myRandom = random;
 			
 			randomNumber = myRandom.Next(rIndex);
 			
@@ -54,7 +57,7 @@ namespace Legend_of_the_Secret_Remastered.Tools
 		
 		public double RC()
 		{
-			Random myRandom = new Random();
+			Random myRandom = random;
 			
 			double i = myRandom.NextDouble();
 			return i;
