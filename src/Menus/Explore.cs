@@ -65,6 +65,8 @@ namespace Legend_of_the_Secret_Remastered.Menus
         private Button button1;
 
         private IContainer components = null;
+
+        private ToolTip toolTip1 = new ToolTip();
         /// <summary>
         /// Creates and reloads the page to show the new input.
         /// This is the overworld.
@@ -393,8 +395,6 @@ namespace Legend_of_the_Secret_Remastered.Menus
             int x = e.X;
             int y = e.Y;
 
-            ToolTip toolTip1 = new ToolTip();
-
             foreach (LocationConverter temp in locationList)
             {
                 
@@ -429,6 +429,8 @@ namespace Legend_of_the_Secret_Remastered.Menus
             {
                 components.Dispose();
             }
+            if (disposing)
+                toolTip1.Dispose();
             base.Dispose(disposing);
         }
 
