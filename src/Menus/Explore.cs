@@ -255,9 +255,9 @@ namespace Legend_of_the_Secret_Remastered.Menus
 
             int[,] mapData = hero.getMapData();
 
-            hero.setPlaceWithColor(mapData[playerY, playerX]);
+            hero.setPlaceWithColor(mapData[player.Location.Y, player.Location.X]);
 
-            int currentMap = mapData[playerY, playerX];
+            int currentMap = mapData[player.Location.Y, player.Location.X];
 
             if (!hero.getHeroName().Equals("cheat"))
             {

@@ -42,7 +42,7 @@ namespace Game.Tests
             press(explore, Keys.Left, 3);
             Assert.Equal("Exploring...", hero.getHeroCityName());
 
-            // The lake begins at x 380: the fourth step reads water and sends the hero back.
+            // The lake begins at x 380: the third step reaches it and sends the hero back to 376.
             hero.setHeroLocation(new Point(377, 300));
             explore = show(hero);
             press(explore, Keys.Right, 4);
