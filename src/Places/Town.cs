@@ -62,8 +62,8 @@ namespace Legend_of_the_Secret_Remastered.Places
 		{
 			double Xvalue = topLeft.X;
 			double Yvalue = topLeft.Y;
-			int xtrans = (int) (Xvalue + 5);
-			int ytrans = (int)(Yvalue + 5);
+			int xtrans = (int) (Xvalue + bottomRight.X) / 2;
+			int ytrans = (int)(Yvalue + bottomRight.Y) / 2;
 			Point p = new Point(xtrans, ytrans);
 			return p;
 		}
