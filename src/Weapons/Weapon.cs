@@ -153,7 +153,7 @@ namespace Legend_of_the_Secret_Remastered.Weapons
                         weaponHealth = 10;
                         repair = repair + Environment.NewLine + "Your weapon broke, but with your advanced skills you were able to bring it back to life." + Environment.NewLine + "Weapon Health: " + weaponHealth;
                     }
-                    if (level >= 11 && level < 17)
+                    if (level >= 10 && level < 17)
                     {
                         weaponHealth = 30;
                         repair = repair + Environment.NewLine + "Your weapon broke, but with your advanced skills you were able to bring it back to life." + Environment.NewLine + "Weapon Health: " + weaponHealth;
