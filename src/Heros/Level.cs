@@ -39,14 +39,14 @@ namespace Legend_of_the_Secret_Remastered.Heros
                 levelArr[i, 1] = (int)(50.75 * i) + 200;
                 levelArr[i, 2] = 6 + i;
                 levelArr[i, 3] = 6 + (2 * i);
-                if (i > 1 && i < levelArr.Length/2)
+                if (i > 1 && i < levelArr.GetLength(0)/2)
                 {
-                    // levelArr.Length counts all 204 cells, so the bound is 102 and every i from 2
-                    // to 50 takes this branch. Each threshold adds (int)(1000*log10 i) to the
-                    // previous one, giving 347 at level 2 and 824 at level 3.
+                    // The bound is half of the 51 rows, 25, so every i from 2 to 24 takes this
+                    // branch. Each threshold adds (int)(1000*log10 i) to the previous one, giving
+                    // 347 at level 2 and 824 at level 3.
                     exp[i, 0] = exp[i - 1, 0] + (int)(1000 * (Math.Log10(i)));
                 }
-                if (i >= levelArr.Length/2)
+                if (i >= levelArr.GetLength(0)/2)
                 {
                     exp[i, 0] = exp[i - 1, 0] + (int)(1000 * Math.Log10(i + 5));
                 }
