@@ -29,6 +29,7 @@ namespace Legend_of_the_Secret_Remastered.Tools
 					fMap[i , j] = Int32.Parse(colorHolder.G.ToString());
 				}
 			}
+			s.Dispose();
 		}
 		
 		public int[,] getFMap()
@@ -43,6 +44,7 @@ namespace Legend_of_the_Secret_Remastered.Tools
 		{		
 			Bitmap b = new Bitmap(AppDomain.CurrentDomain.BaseDirectory + "map.bmp");
 			fMap = new int[b.Height , b.Width];
+			b.Dispose();
 			
 			for(int i = 0; i < 574; i++)
 			{
