@@ -182,8 +182,8 @@ namespace Legend_of_the_Secret_Remastered.Heros
             // A level-up happens when the new total reaches nextExp; any excess is dropped and
             // heroExp restarts at 0. For example, at level 1 setHeroExp(50) reaches 46, moves the
             // hero to level 2 and sets the next threshold to 347. At most one level is gained per
-            // call.
-            if (exp >= nextExp) {
+            // call. At the top level the Exp keeps growing, as there is no next level.
+            if (exp >= nextExp && nextLevel <= getNumberOfLevels()) {
                 setHeroLevel(nextLevel);
                 heroExp = 0;
             }

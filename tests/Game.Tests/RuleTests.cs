@@ -28,6 +28,11 @@ namespace Game.Tests
             Assert.Equal(347, hero.nextExp);
             Assert.Equal(15, hero.getHeroAttack());
             Assert.Equal(301, hero.getHeroHealth());
+
+            hero.setHeroLevel(hero.getNumberOfLevels());
+            hero.setHeroExp(hero.nextExp);
+            Assert.Equal(50, hero.getHeroLevel());
+            Assert.Equal(hero.nextExp, hero.getHeroExp());
         }
 
         [Fact]
