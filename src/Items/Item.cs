@@ -19,7 +19,6 @@ namespace Legend_of_the_Secret_Remastered.Items
 
         public Item(int a)
         {
-            int b = a;
         }
 
         public Item(string name)

@@ -23,10 +23,7 @@ namespace Legend_of_the_Secret_Remastered.Tools
 			{
 				for(int j = 0; j < 767; j++)
 				{
-					Color colorHolder = new Color();
-					colorHolder = s.GetPixel(j , i);
-					
-					fMap[i , j] = Int32.Parse(colorHolder.G.ToString());
+					fMap[i , j] = s.GetPixel(j , i).G;
 				}
 			}
 			s.Dispose();

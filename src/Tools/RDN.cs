@@ -29,9 +29,7 @@ namespace Legend_of_the_Secret_Remastered.Tools
 		
 		public int RN()
 		{
-			Random myRandom = random;
-			
-			randomNumber = myRandom.Next(rIndex);
+			randomNumber = random.Next(rIndex);
 			
 			return randomNumber;
 		}
@@ -57,10 +55,7 @@ namespace Legend_of_the_Secret_Remastered.Tools
 		
 		public double RC()
 		{
-			Random myRandom = random;
-			
-			double i = myRandom.NextDouble();
-			return i;
+			return random.NextDouble();
 		}
 	}
 }
