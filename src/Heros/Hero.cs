@@ -550,14 +550,14 @@ namespace Legend_of_the_Secret_Remastered.Heros
                 for (int i = 0; i < n; i++)
                 {
                     Item randomItem = new Item("Random");
-                    randomItem.setItemValue(randomItem.getItemValue() + 5 + (double)((2 * heroLevel) * .99));
+                    randomItem.setItemValue(randomItem.getItemValue() + 5 + 2 * heroLevel * .99);
                     this.storeItems.Insert(i, randomItem);
                     System.Threading.Thread.Sleep(30);
                 }
             }
             else
             {
-                Item randomItem = new Item("Ranodm");
+                Item randomItem = new Item("Random");
                 this.storeItems.Add(randomItem);
             }
         }
@@ -614,7 +614,7 @@ namespace Legend_of_the_Secret_Remastered.Heros
                         this.setHeroMoney(this.getHeroMoney() - selectedItem.getItemValue());
                         // The bought item's value drops by 10, and any result of 0 or less becomes
                         // 5: a value of 12 becomes 2, while 10 or 8 becomes 5.
-                        double tempvalue = (selectedItem.getItemValue() - 10-0);
+                        double tempvalue = selectedItem.getItemValue() - 10;
                         if (tempvalue <= 0)
                         {
                             tempvalue = 5;
