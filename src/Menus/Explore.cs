@@ -12,13 +12,13 @@ namespace Legend_of_the_Secret_Remastered.Menus
 {
     public class Explore : Form
     {
-        private object rmLeft;
+        private Bitmap rmLeft;
 
-        private object rmRight;
+        private Bitmap rmRight;
 
-        private object rmUp;
+        private Bitmap rmUp;
 
-        private object rmDown;
+        private Bitmap rmDown;
 
         private Point oneback = new Point();
 
@@ -217,7 +217,7 @@ namespace Legend_of_the_Secret_Remastered.Menus
             if (evt.KeyCode == Keys.Up)
             {
                 player.Location = new Point(playerX, playerY - 1);
-                player.Image = (Bitmap) this.rmUp;
+                player.Image = this.rmUp;
                 if (playerY <= 0)
                 {
                     player.Location = new Point(playerX, playerY + 2);
@@ -226,7 +226,7 @@ namespace Legend_of_the_Secret_Remastered.Menus
             if (evt.KeyCode == Keys.Down)
             {
                 player.Location = new Point(playerX, playerY + 1);
-                player.Image = (Bitmap) this.rmDown;
+                player.Image = this.rmDown;
                 if (playerY >= playerBottomBorder)
                 {
                     player.Location = new Point(playerX, playerY - 2);
@@ -235,7 +235,7 @@ namespace Legend_of_the_Secret_Remastered.Menus
             if (evt.KeyCode == Keys.Left)
             {
                 player.Location = new Point(playerX - 1, playerY);
-                player.Image = (Bitmap)this.rmLeft;
+                player.Image = this.rmLeft;
                 if (playerX <= 0)
                 {
                     player.Location = new Point(playerX + 2, playerY);
@@ -244,7 +244,7 @@ namespace Legend_of_the_Secret_Remastered.Menus
             if (evt.KeyCode == Keys.Right)
             {
                 player.Location = new Point(playerX + 1, playerY);
-                player.Image = (Bitmap)this.rmRight;
+                player.Image = this.rmRight;
                 if (playerX >= playerRightBorder)
                 {
                     player.Location = new Point(playerX-2, playerY);
