@@ -54,21 +54,21 @@ namespace Legend_of_the_Secret_Remastered.Menus
 
         }
 
-        private void heroAttacks(int ha)
+        private void heroAttacks(int attack)
         {
 
             RDN r40 = new RDN(40);
 
-            int hr = r40.RN();
-            int hb = ha + hr;
+            int roll = r40.RN();
+            int rolledAttack = attack + roll;
 
             //Calculate attack after adding roll.
             //First grab currently equipped weapon and get its damage. Bare fists count as 1.
-            Weapon tw = h.getWeaponInventory().FirstOrDefault();
-            int wa = tw == null ? 1 : tw.getWeaponAttack();
+            Weapon weapon = h.getWeaponInventory().FirstOrDefault();
+            int weaponAttack = weapon == null ? 1 : weapon.getWeaponAttack();
 
             //Attack formula to figure out how much damage to do.
-            double va = ((hb + 32) * wa) / 16;
+            double damage = ((rolledAttack + 32) * weaponAttack) / 16;
 
             //Attack overrides go here.
             //For Poison, Burn, Paralyze, Sleep, and Confusion status'.
@@ -81,57 +81,57 @@ namespace Legend_of_the_Secret_Remastered.Menus
             RDN erd = new RDN(15);
             RDN r15 = new RDN(15);
 
-            int eb = erd.RN() + (2 * h.getHeroLevel()); //Adds an additional amount of damage based off of the hero level that is currently at.
+            int statusDamage = erd.RN() + (2 * h.getHeroLevel()); //Adds an additional amount of damage based off of the hero level that is currently at.
 
             e.setEnemyAttack(e.getEnemyAttack() + r15.RN() + (h.getHeroLevel() * 2)); //Add damage to the enemy and scale it a bit.
 
-            int sr = erd.sRN(); //Used to see if varies effects happen.
+            int statusRoll = erd.sRN(); //Used to see if varies effects happen.
             
             //Store the hero status before performing the attack.
-            string cs = h.getHeroStatus();
+            string currentStatus = h.getHeroStatus();
 
-            switch (cs)
+            switch (currentStatus)
             {
                 case "Normal":
-                    battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)va + " damage.");
+                    battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)damage + " damage.");
 
-                    e.setEnemyHealth(e.getEnemyHealth() - (int)va); //subtract damage after calc.
+                    e.setEnemyHealth(e.getEnemyHealth() - (int)damage); //subtract damage after calc.
 
                     battleLogArea.AppendText(Environment.NewLine + "The " + e.getEnemyName() + " now has " + e.getEnemyHealth() + " health left.");
                     battleLogArea.AppendText(Environment.NewLine);
                     break;
                 case "Poison":
-                    battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)va + " damage.");
+                    battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)damage + " damage.");
 
-                    e.setEnemyHealth(e.getEnemyHealth() - (int)va); //subtract damage after calc.
+                    e.setEnemyHealth(e.getEnemyHealth() - (int)damage); //subtract damage after calc.
                     
                     battleLogArea.AppendText(Environment.NewLine + "The " + e.getEnemyName() + " now has " + e.getEnemyHealth() + " health left.");
                     battleLogArea.AppendText(Environment.NewLine);
 
-                    battleLogArea.AppendText(Environment.NewLine + "You are poisoned. You lose an additonal " + eb + " points of health.");
-                    h.setHeroHealth(h.getHeroHealth() - eb);
+                    battleLogArea.AppendText(Environment.NewLine + "You are poisoned. You lose an additonal " + statusDamage + " points of health.");
+                    h.setHeroHealth(h.getHeroHealth() - statusDamage);
                     battleLogArea.AppendText(Environment.NewLine);
 
                     break;
                 case "Burn":
-                    battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)va + " damage.");
+                    battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)damage + " damage.");
                     
-                    e.setEnemyHealth(e.getEnemyHealth() - (int)va); //subtract damage after calc.
+                    e.setEnemyHealth(e.getEnemyHealth() - (int)damage); //subtract damage after calc.
 
                     battleLogArea.AppendText(Environment.NewLine + "The " + e.getEnemyName() + " now has " + e.getEnemyHealth() + " health left.");
                     battleLogArea.AppendText(Environment.NewLine);
 
-                    battleLogArea.AppendText(Environment.NewLine+"You are burned. You lose an additonal " + eb + " points of health.");
-                    h.setHeroHealth(h.getHeroHealth() - eb);
+                    battleLogArea.AppendText(Environment.NewLine+"You are burned. You lose an additonal " + statusDamage + " points of health.");
+                    h.setHeroHealth(h.getHeroHealth() - statusDamage);
                     battleLogArea.AppendText(Environment.NewLine);
 
                     break;
                 case "Paralyze":
-                    if (!((sr == 1) || (sr == 2) || (sr == 4) || (sr == 7) || (sr == 9) || (sr == 12))) //If, else statement instead of a switch this time
+                    if (!((statusRoll == 1) || (statusRoll == 2) || (statusRoll == 4) || (statusRoll == 7) || (statusRoll == 9) || (statusRoll == 12))) //If, else statement instead of a switch this time
                     {
-                        battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)va + " damage.");
+                        battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)damage + " damage.");
 
-                        e.setEnemyHealth(e.getEnemyHealth() - (int)va); //subtract damage after calc.
+                        e.setEnemyHealth(e.getEnemyHealth() - (int)damage); //subtract damage after calc.
 
                         battleLogArea.AppendText(Environment.NewLine + "The " + e.getEnemyName() + " now has " + e.getEnemyHealth() + " health left.");
                         battleLogArea.AppendText(Environment.NewLine);
@@ -142,11 +142,11 @@ namespace Legend_of_the_Secret_Remastered.Menus
                     }
                     break;
                 case "Sleep":
-                    if (!((sr == 1) || (sr == 2) || (sr == 4) || (sr == 7) || (sr == 9) || (sr == 12)))
+                    if (!((statusRoll == 1) || (statusRoll == 2) || (statusRoll == 4) || (statusRoll == 7) || (statusRoll == 9) || (statusRoll == 12)))
                     {
-                        battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)va + " damage.");
+                        battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)damage + " damage.");
 
-                        e.setEnemyHealth(e.getEnemyHealth() - (int)va); //subtract damage after calc.
+                        e.setEnemyHealth(e.getEnemyHealth() - (int)damage); //subtract damage after calc.
 
                         battleLogArea.AppendText(Environment.NewLine + "The " + e.getEnemyName() + " now has " + e.getEnemyHealth() + " health left.");
                         battleLogArea.AppendText(Environment.NewLine);
@@ -158,16 +158,16 @@ namespace Legend_of_the_Secret_Remastered.Menus
                     }
                     break;
                 case "Confusion":
-                    if (((sr == 1) || (sr == 2) || (sr == 4) || (sr == 7) || (sr == 9) || (sr == 12)))
+                    if (((statusRoll == 1) || (statusRoll == 2) || (statusRoll == 4) || (statusRoll == 7) || (statusRoll == 9) || (statusRoll == 12)))
                     {
-                        battleLogArea.AppendText(Environment.NewLine + "You are confused. You have hurt yourself in confusion. You loose an additional " + eb + " points of health.");
-                        h.setHeroHealth(h.getHeroHealth() - eb);
+                        battleLogArea.AppendText(Environment.NewLine + "You are confused. You have hurt yourself in confusion. You loose an additional " + statusDamage + " points of health.");
+                        h.setHeroHealth(h.getHeroHealth() - statusDamage);
                     }
                     else
                     {
-                        battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)va + " damage.");
+                        battleLogArea.AppendText(Environment.NewLine + h.getHeroName() + " attacks the " + e.getEnemyName() + " and does " + (int)damage + " damage.");
 
-                        e.setEnemyHealth(e.getEnemyHealth() - (int)va); //subtract damage after calc.
+                        e.setEnemyHealth(e.getEnemyHealth() - (int)damage); //subtract damage after calc.
 
                         battleLogArea.AppendText(Environment.NewLine + "The " + e.getEnemyName() + " now has " + e.getEnemyHealth() + " health left.");
                     battleLogArea.AppendText(Environment.NewLine);
@@ -182,18 +182,18 @@ namespace Legend_of_the_Secret_Remastered.Menus
         private void enemyAttacks()
         {
             RDN r20 = new RDN(20);
-            int er = r20.RN();
+            int roll = r20.RN();
             updateDisplay(); //Update the display twice to ensure it is updated correctly after it is hit.
 
-            int ea = e.getEnemyAttack() + er;
-            int era = r20.RN();
+            int attack = e.getEnemyAttack() + roll;
+            int hitRoll = r20.RN();
 
             //Attack formula to figure out how much damage the hero is hit for.
-            double va = ((ea + 32) * era) / 16;
+            double damage = ((attack + 32) * hitRoll) / 16;
 
-            battleLogArea.AppendText(Environment.NewLine + "The " + e.getEnemyName() + " attacks " + h.getHeroName() + " and does " + (int)va + " damage.");
+            battleLogArea.AppendText(Environment.NewLine + "The " + e.getEnemyName() + " attacks " + h.getHeroName() + " and does " + (int)damage + " damage.");
 
-            h.setHeroHealth(h.getHeroHealth() - (int)va);
+            h.setHeroHealth(h.getHeroHealth() - (int)damage);
 
             battleLogArea.AppendText(Environment.NewLine + h.getHeroName()+" now has " + h.getHeroHealth() + " health left.");
             battleLogArea.AppendText(Environment.NewLine);
@@ -204,18 +204,18 @@ namespace Legend_of_the_Secret_Remastered.Menus
             {
                 RDN r6 = new RDN(6); //base 6
 
-                String[] eas = { "Poison", "Burn", "Paralyze", "Sleep", "Confusion", "Normal"};
+                String[] statuses = { "Poison", "Burn", "Paralyze", "Sleep", "Confusion", "Normal"};
                 
-                int hs = r6.RN();
-                String chs = eas[hs];
+                int statusIndex = r6.RN();
+                String chosenStatus = statuses[statusIndex];
 
                 RDN r50 = new RDN(50);
-                int ehsr = r50.RN();
+                int statusChance = r50.RN();
 
-                if (ehsr > 35)
+                if (statusChance > 35)
                 {
-                    h.setHeroStatus(chs);
-                    if (!chs.Equals("Normal"))
+                    h.setHeroStatus(chosenStatus);
+                    if (!chosenStatus.Equals("Normal"))
                     {
                         String message = "You have been hurt by the enemy." + "\n Your status is: " + Environment.NewLine + h.getHeroStatus();
                         MessageBox.Show(message);
@@ -236,15 +236,15 @@ namespace Legend_of_the_Secret_Remastered.Menus
 
             getExp = true;
 
-            bool les = false;
+            bool lose = false;
             if((e.getEnemyHealth() <= 0 ) || (h.getHeroHealth() <= 0))
             {
                 if(h.getHeroHealth() <= 0)
                 {
-                    les = true;
+                    lose = true;
                 }
 
-                battleEnd(les);
+                battleEnd(lose);
 
             }
             updateDisplay();
@@ -255,32 +255,32 @@ namespace Legend_of_the_Secret_Remastered.Menus
             if (h.getWeaponInventory().Count > 0)
             {
                 //Grabbing the first weapon held in the inventory for now. Back end will automatically equip it.
-                Weapon we = h.getWeaponInventory().ElementAt(0);
+                Weapon weapon = h.getWeaponInventory().ElementAt(0);
                 RDN r6 = new RDN(6);
-                int wa = r6.sRN();
+                int wear = r6.sRN();
 
-                heroAttacks(h.getHeroAttack() + we.getWeaponAttack());
+                heroAttacks(h.getHeroAttack() + weapon.getWeaponAttack());
                 if (e.getEnemyHealth() > 0)
                     enemyAttacks();
 
-                we.setWeaponHealth(we.getWeaponHealth() - wa); //Lose some points of the weapon's health after attacking.
+                weapon.setWeaponHealth(weapon.getWeaponHealth() - wear); //Lose some points of the weapon's health after attacking.
 
                 //Switch the equipped weapon out based off of the new value.
-                h.getWeaponInventory().Remove(we);
-                h.getWeaponInventory().Insert(0, we); //Adds the weapon to the front of the queue so it is equipped.
+                h.getWeaponInventory().Remove(weapon);
+                h.getWeaponInventory().Insert(0, weapon); //Adds the weapon to the front of the queue so it is equipped.
 
                 getExp = true;
 
-                bool les = false;
+                bool lose = false;
                 if ((e.getEnemyHealth() <= 0) || (h.getHeroHealth() <= 0))
                 {
                     //LoseCondition
                     if (h.getHeroHealth() <= 0)
                     {
-                        les = true;
+                        lose = true;
                     }
 
-                    battleEnd(les);
+                    battleEnd(lose);
 
                 }
                 updateDisplay();
@@ -295,9 +295,9 @@ namespace Legend_of_the_Secret_Remastered.Menus
         {
             getExp = false;
 
-            RDN r10 = new RDN(11);
-            int r = r10.RN();
-            int cHA = (e.getEnemyHealth() + r);
+            RDN r11 = new RDN(11);
+            int r = r11.RN();
+            int raisedHealth = (e.getEnemyHealth() + r);
 
             
 
@@ -315,7 +315,7 @@ namespace Legend_of_the_Secret_Remastered.Menus
             else
             {
                 MessageBox.Show("Escape attempt failed...");
-                e.setEnemyHealth(cHA);
+                e.setEnemyHealth(raisedHealth);
             }
         }
 
@@ -366,21 +366,21 @@ namespace Legend_of_the_Secret_Remastered.Menus
                 MessageBox.Show("You are dead");
 
                 //When you die, you lose some money. 
-                double ch = h.getHeroMoney();
-                double cl = ch * .25;
-                ch = ch - cl;
+                double money = h.getHeroMoney();
+                double lostMoney = money * .25;
+                money = money - lostMoney;
 
-                if (ch <= 0)
+                if (money <= 0)
                 {
-                    ch = 0;
+                    money = 0;
                 }
 
-                h.setHeroMoney(ch);
+                h.setHeroMoney(money);
 
                 //Reset Hero to the default health.
                 h.setHeroHealth(h.getHeroDefaultHealth());
 
-                String message = "You have lost " + df.formatCurrency(cl) + "\nYour health has been reset to " + h.getHeroHealth() + ".";
+                String message = "You have lost " + df.formatCurrency(lostMoney) + "\nYour health has been reset to " + h.getHeroHealth() + ".";
 
                 MessageBox.Show(message);
                 this.Dispose();
